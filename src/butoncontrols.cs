@@ -664,7 +664,7 @@ public class butoncontrols : MonoBehaviour
 
         if (PlayerPrefs.GetInt("highscoreelevenstar") == 1)
         {
-            // The eighth key read drives stars 25 to 27, continuing the consecutive star groups.
+            // The ninth key read drives stars 25 to 27, continuing the consecutive star groups.
             star25.sprite = starOn;
         }
 
@@ -749,7 +749,7 @@ public class butoncontrols : MonoBehaviour
 
         if (PlayerPrefs.GetInt("highscoresixteenstar") == 1)
         {
-            // The eleventh key read drives stars 37 to 39.
+            // The thirteenth key read drives stars 37 to 39.
             star37.sprite = starOn;
         }
 
