@@ -35,7 +35,7 @@ public class SceneTests
         {
             PlayerPrefs.DeleteAll();
             PlayerPrefs.SetInt("levelcont", levelcont);
-            for (int key = 0; key < 15; key++) PlayerPrefs.SetInt(StarKeys[key], (key + levelcont) % 3 + 1);
+            for (int key = 0; key < StarKeys.Length; key++) PlayerPrefs.SetInt(StarKeys[key], (key + levelcont) % 3 + 1);
             AssertScreen(levelcont + 1, levelcont, star => (star - 1) % 3 < ((star - 1) / 3 + levelcont) % 3 + 1);
         }
     }
